@@ -1,0 +1,28 @@
+using UnityEngine;
+
+public class CollisionCheck : MonoBehaviour
+{
+    public Transform target;
+
+    void OnCollisionEnter(Collision col)
+    {
+        if (col.gameObject.tag == "Pit")
+        {
+            GameManager.Instance.GameStatus = "Loose";
+            GameManager.Instance.LevelCheck();
+        }
+    }
+
+    void Update()
+    {
+        float _distance = Vector3.Distance(target.position, transform.position);
+        // Within 50 units of target the hint is requested every frame, and nothing here clears it
+        // afterwards.
+        if (_distance <= 50f)
+        {
+            GameManager.Instance.isPopUp = true;
+            GameManager.Instance.popUpString = "Drag Sand into the Pit and Avoid Falling in it.";
+        }
+    }
+    
+}
