@@ -16,8 +16,7 @@ public class CollisionCheck : MonoBehaviour
     void Update()
     {
         float _distance = Vector3.Distance(target.position, transform.position);
-        // Within 50 units of target the hint is requested every frame, and nothing here clears it
-        // afterwards.
+        GameManager.Instance.isPopUp = false;
         if (_distance <= 50f)
         {
             GameManager.Instance.isPopUp = true;
