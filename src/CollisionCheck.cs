@@ -15,9 +15,9 @@ public class CollisionCheck : MonoBehaviour
 
     void Update()
     {
-        float _distance = Vector3.Distance(target.position, transform.position);
+        float distance = Vector3.Distance(target.position, transform.position);
         GameManager.Instance.isPopUp = false;
-        if (_distance <= 50f)
+        if (distance <= 50f)
         {
             GameManager.Instance.isPopUp = true;
             GameManager.Instance.popUpString = "Drag Sand into the Pit and Avoid Falling in it.";
